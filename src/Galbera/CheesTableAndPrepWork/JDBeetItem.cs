@@ -1,0 +1,66 @@
+namespace Eco.Mods.Galbera.CheesTableAndPrepWork
+{
+    using Eco.Gameplay.Interactions;
+    using Eco.Gameplay.Items;
+    using Eco.Gameplay.Players;
+    using Eco.Gameplay.Systems.Tooltip;
+    using Eco.Shared.Utils;
+    using Eco.World;
+    using Eco.World.Blocks;
+    using Eco.Shared.Math;
+    using Eco.Shared.Localization;
+    using Eco.Gameplay.Blocks;
+    using Eco.Gameplay.Economy;
+    using Eco.Gameplay.GameActions;
+    using Eco.Gameplay.Housing;
+    using Eco.Gameplay.Items.Recipes;
+    using Eco.Gameplay.Minimap;
+    using Eco.Gameplay.Objects;
+    using Eco.Gameplay.Pipes.Gases;
+    using Eco.Gameplay.Pipes.LiquidComponents;
+    using Eco.Gameplay.Property;
+    using Eco.Gameplay.Skills;
+    using Eco.Gameplay.Pipes;
+    using Eco.Gameplay.Pipes.Electrical;
+    using Eco.Gameplay.Systems.Tooltip;
+    using Eco.Gameplay.Components;
+    using Eco.Gameplay.Modules;
+    using Eco.Gameplay.Players;
+    using Eco.Mods.TechTree;
+    using Eco.Shared.Networking;
+    using Eco.Shared.Math;
+    using Eco.Shared.Serialization;
+    using Eco.Shared.Utils;
+    using Eco.Shared.View;
+    using Eco.Shared.Localization;
+
+    /// <summary>
+    /// This item weighs 200, like the other greenhouse food items.
+    /// </summary>
+    [Serialized]
+    [Weight(200)]
+    public class JDBeetItem : FoodItem
+    {
+        public override LocString DisplayName { get { return Localizer.DoStr("Beet"); } }
+        public override LocString DisplayDescription { get { return Localizer.DoStr("simple Beet."); } }
+
+        /// <summary>
+        /// This is a shared static instance with the same values as the bean item: 2 fat and 3
+        /// protein.
+        /// </summary>
+        static Nutrients nutrition = new Nutrients()
+        {
+            Carbs    = 0, 
+            Fat      = 2,
+            Protein  = 3,
+            Vitamins = 0
+        };
+        /// <summary>
+        /// Each item gives 200 calories.
+        /// </summary>
+        public override float Calories { get { return 200; } }
+        public override Nutrients Nutrition { get { return nutrition; } }
+
+
+    }
+}

@@ -1,0 +1,71 @@
+using Eco.Gameplay.Items;
+using Eco.Gameplay.Blocks;
+using Eco.Gameplay.Components;
+using Eco.Gameplay.DynamicValues;
+using Eco.Gameplay.Economy;
+using Eco.Gameplay.Houses;
+
+using Eco.Gameplay.Minimap;
+using Eco.Gameplay.Objects;
+using Eco.Gameplay.Players;
+using Eco.Gameplay.Property;
+using Eco.Gameplay.Skills;
+using Eco.Gameplay.Systems.TextLinks;
+using Eco.Gameplay.Housing;
+using Eco.Shared.Math;
+using Eco.Shared.Serialization;
+using Eco.Shared.Utils;
+using Eco.Shared.View;
+using Eco.Shared.Localization;
+using Eco.Shared.Items;
+using Eco.Gameplay.Civics.Objects;
+using Eco.World.Blocks;
+using Eco.World;
+using Eco.World.Config;
+using Eco.Gameplay.Carts;
+using Eco.Simulation.Types;
+
+namespace Eco.Mods.TechTree
+{
+    /// <summary>
+    /// Serialized keeps saved stacks valid, and Weight sets per-unit carry weight.
+    /// </summary>
+    [Serialized]
+    [Weight(100)]
+    public class JDTomatoCerealItem : FoodItem
+    {
+
+        public override LocString DisplayName
+        {
+            get
+            {
+                return Localizer.DoStr("Tomato Cereal");
+            }
+        }
+
+        public override LocString DisplayDescription
+        {
+            get
+            {
+                return Localizer.DoStr("A sweet mix of Tomatoseeds and Wheatflakes.");
+            }
+        }
+
+        /// <summary>
+        /// Each unit gives 500 calories.
+        /// </summary>
+        public override float Calories
+        {
+            get
+            {
+                return 500;
+            }
+        }
+
+        /// <summary>
+        /// The nutrients total 30, and all cereal items share this single static instance.
+        /// </summary>
+        private static Nutrients nutrition = new Nutrients() { Carbs = 8f, Fat = 4f, Protein = 8f, Vitamins = 10f };
+        public override Nutrients Nutrition { get { return nutrition; } }
+    }
+}
