@@ -1,4 +1,5 @@
 using Eco.Gameplay.Items;
+using Eco.Gameplay.Components;
 using Eco.Shared.Serialization;
 using Eco.Shared.Utils;
 using Eco.Gameplay.Players;
