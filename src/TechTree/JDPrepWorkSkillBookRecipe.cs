@@ -35,10 +35,9 @@ namespace Eco.Mods.TechTree
                 new CraftingElement<BoardItem>(typeof(ResearchEfficiencySkill), 80, ResearchEfficiencySkill.MultiplicativeStrategy),
                 new CraftingElement<PaperItem>(typeof(ResearchEfficiencySkill), 360, ResearchEfficiencySkill.MultiplicativeStrategy),
             };
-            // This recipe is never passed to CraftingComponent.AddRecipe here, so no table is
-            // bound to it.
             this.CraftMinutes = new ConstantValue(360);
             this.Initialize(Localizer.DoStr("PrepWork Skill Book"), typeof(JDPrepWorkSkillBookRecipe));
+            CraftingComponent.AddRecipe(typeof(ResearchTableObject), this);
         }
     }
 }

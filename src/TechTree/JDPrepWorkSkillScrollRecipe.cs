@@ -37,8 +37,7 @@ namespace Eco.Mods.TechTree
             // Thirty minutes, against 360 for the book.
             this.CraftMinutes = new ConstantValue(30);
             this.Initialize(Localizer.DoStr("PrepWork Skill Scroll"), typeof(JDPrepWorkSkillScrollRecipe));
-            // Makes the scroll craftable at the research table. The book recipe below has no such
-            // call.
+            // Makes the scroll craftable at the research table.
             CraftingComponent.AddRecipe(typeof(ResearchTableObject), this);
         }
     }

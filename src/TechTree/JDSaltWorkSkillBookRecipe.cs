@@ -34,10 +34,9 @@ namespace Eco.Mods.TechTree
                 new CraftingElement<SandItem>(typeof(ResearchEfficiencySkill), 100, ResearchEfficiencySkill.MultiplicativeStrategy),
                 new CraftingElement<PaperItem>(typeof(ResearchEfficiencySkill), 300, ResearchEfficiencySkill.MultiplicativeStrategy),
             };
-            // This recipe is never registered with a table here, so its 360 minutes only apply if
-            // one is added.
             this.CraftMinutes = new ConstantValue(360);
             this.Initialize(Localizer.DoStr("SaltWork Skill Book"), typeof(JDSaltWorkSkillBookRecipe));
+            CraftingComponent.AddRecipe(typeof(ResearchTableObject), this);
         }
     }
 }
