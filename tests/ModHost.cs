@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Eco.Mods.Galbera.CheesTableAndPrepWork;
+using Eco.Shared.Math;
 using HostStandIn;
 using Xunit;
 
@@ -13,6 +14,20 @@ namespace Tests
     /// </summary>
     public static class ModHost
     {
-        public static readonly List<object> Plugins = Server.Start(typeof(CheesetableAndPrepwork).Assembly);
+        public static readonly List<object> Plugins;
+        private static int spots;
+
+        static ModHost()
+        {
+            Plugins = Server.Start(typeof(CheesetableAndPrepwork).Assembly);
+        }
+
+        /// <summary>
+        /// A place of its own, far from every other, for a test's player and animals.
+        /// </summary>
+        public static Vector3 NewSpot()
+        {
+            return new Vector3(1000 * ++spots, 0, 0);
+        }
     }
 }
