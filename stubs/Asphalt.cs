@@ -10,11 +10,8 @@ namespace Asphalt
     [AttributeUsage(AttributeTargets.Class)]
     public class AsphaltPluginAttribute : Attribute
     {
-        public string Name { get; private set; }
-
         public AsphaltPluginAttribute(string name = null)
         {
-            Name = name;
         }
     }
 }

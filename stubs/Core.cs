@@ -7,20 +7,14 @@ namespace Eco.Core.Utils
     /// </summary>
     public class Result
     {
-        public static readonly Result Succeeded = new Result(true, "");
+        public static readonly Result Succeeded = new Result(true);
+        public static readonly Result Failed = new Result(false);
 
         public bool Success { get; private set; }
-        public string Message { get; private set; }
 
-        private Result(bool success, string message)
+        private Result(bool success)
         {
             Success = success;
-            Message = message;
-        }
-
-        public static Result Fail(string message)
-        {
-            return new Result(false, message);
         }
 
         public static implicit operator bool(Result result)

@@ -58,14 +58,14 @@ namespace Eco.Gameplay.Items
         public abstract Nutrients Nutrition { get; }
     }
 
+    /// <summary>
+    /// An item's weight. Carrying limits are the server's part and are not rebuilt.
+    /// </summary>
     [AttributeUsage(AttributeTargets.Class)]
     public class WeightAttribute : Attribute
     {
-        public int Weight { get; private set; }
-
         public WeightAttribute(int weight)
         {
-            Weight = weight;
         }
     }
 
@@ -120,7 +120,7 @@ namespace Eco.Gameplay.Items
             {
                 copy.TryGetValue(itemType, out int count);
                 if (count + delta < 0)
-                    return Result.Fail($"{user.Name} has too few {Item.Get(itemType).DisplayNamePlural}");
+                    return Result.Failed;
                 copy[itemType] = count + delta;
             }
             stacks = copy;

@@ -83,8 +83,6 @@ namespace Eco.Gameplay.DynamicValues
         private readonly float baseValue;
         private readonly ModificationStrategy strategy;
         private readonly Type skillType;
-
-        public LocString BenefitsDescription { get; private set; }
         internal Type[] Talents { get; set; } = new Type[0];
 
         public SkillModifiedValue(float baseValue, ModificationStrategy strategy, Type skillType, LocString benefitsDescription)
@@ -92,7 +90,6 @@ namespace Eco.Gameplay.DynamicValues
             this.baseValue = baseValue;
             this.strategy = strategy;
             this.skillType = skillType;
-            BenefitsDescription = benefitsDescription;
         }
 
         public float GetCurrentValue(User user)

@@ -1,4 +1,3 @@
-using System;
 using System.Linq;
 using Asphalt.Api.Event;
 using Eco.Gameplay.Components;
