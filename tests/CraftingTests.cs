@@ -137,6 +137,12 @@ namespace Tests
             var expert = new User("expert");
             expert.Skills.Add(new SmeltingSkill { Level = 5 });
             expert.Skills.Add(new PrepProcessingSkill { Level = 4 });
+            expert.Skills.Add(new ButcherySkill { Level = 5 });
+            expert.Skills.Add(new LargeButcheryEfficiencySkill { Level = 5 });
+
+            // A skilled butcher saves on the carcass, never on the buckets the milk comes out in.
+            Assert.Equal(new[] { "0.2 BisonCarcassItem, 5 JDBucketEmptyItem -> 20 RawMeatItem, 3 LeatherHideItem, 5 JDMilkBucketItem" },
+                CraftingComponent.RecipesAt(typeof(ButcheryTableObject)).Where(recipe => recipe.DisplayName.ToString() == "Butcher Bison").Select(recipe => Describe(recipe, expert)).Distinct());
 
             Assert.Equal("200 CoalItem, 100 IronIngotItem, 100 BrickItem -> 1 PrepProcessingSkillBook", Describe(Recipe<Galbera.PrepProcessingSkillBookRecipe>(typeof(ResearchTableObject)), expert));
             Assert.Equal(30f, Recipe<Galbera.PrepProcessingSkillBookRecipe>(typeof(ResearchTableObject)).CraftMinutes.GetCurrentValue(expert));

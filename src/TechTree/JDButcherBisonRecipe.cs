@@ -26,12 +26,11 @@ namespace Eco.Mods.TechTree
             };
 
             // It takes 5 empty buckets in, which the 5 milk buckets give back. Efficiency scales
-            // the buckets as well as the carcass, so at high skill the output can be more buckets
-            // than went in.
+            // the carcass only, so the buckets out always match the buckets in.
             this.Ingredients = new CraftingElement[]
             {
                 new CraftingElement<BisonCarcassItem>(typeof(LargeButcheryEfficiencySkill), 1, LargeButcheryEfficiencySkill.MultiplicativeStrategy),
-                new CraftingElement<JDBucketEmptyItem>(typeof(LargeButcheryEfficiencySkill), 5, LargeButcheryEfficiencySkill.MultiplicativeStrategy)
+                new CraftingElement<JDBucketEmptyItem>(5)
             };
 
             this.Initialize(Localizer.DoStr("Butcher Bison"), typeof(JDButcherBisonRecipe));

@@ -31,12 +31,12 @@ namespace Eco.Mods.Galbera.CheesTableAndPrepWork
                 new CraftingElement<JDMilkBucketItem>(5),
             };
 
-            // The carcass and bucket counts both scale with Butchery skill, yet five milk buckets
-            // are always produced.
+            // Only the carcass count scales with Butchery skill; the five empty buckets stay five,
+            // as five milk buckets are always produced.
             this.Ingredients = new CraftingElement[]
             {
                 new CraftingElement<BisonCarcassItem>(typeof(ButcherySkill), 1, ButcherySkill.MultiplicativeStrategy),
-                new CraftingElement<JDBucketEmptyItem>(typeof(ButcherySkill), 5, ButcherySkill.MultiplicativeStrategy)
+                new CraftingElement<JDBucketEmptyItem>(5)
             };
             // This recipe initializes before setting its craft time, the reverse of the other
             // recipes, because the time links to this recipe's own UI link.
