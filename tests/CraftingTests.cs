@@ -76,6 +76,7 @@ namespace Tests
             Assert.Equal(13, crops.Count);
             Assert.All(crops, crop => Assert.Contains(", 12 FiberFillerItem -> 100 ", crop));
             Assert.Contains("20 BeetSeedItem, 12 FiberFillerItem -> 100 BeetItem, 10 BeetSeedItem", crops);
+            Assert.Equal(13, CraftingComponent.RecipesAt(glasshouse).Select(recipe => recipe.DisplayName.ToString()).Distinct().Count());
         }
 
         [Fact]
@@ -110,6 +111,7 @@ namespace Tests
             var foods = typeof(Galbera.CheesetableAndPrepwork).Assembly.GetTypes().Where(type => type.IsSubclassOf(typeof(FoodItem))).Select(type => (FoodItem)Item.Get(type)).ToList();
 
             Assert.Equal(144, foods.Count);
+            Assert.Equal(144, foods.Select(food => (food.GetType().Namespace, food.DisplayName.ToString())).Distinct().Count());
             Assert.All(foods, food => Assert.True(food.Calories >= 0 && food.Nutrition.Carbs + food.Nutrition.Fat + food.Nutrition.Protein + food.Nutrition.Vitamins >= 0));
             foreach (FoodItem cheese in new FoodItem[] { Item.Get<Galbera.JDCheeseItem>(), Item.Get<TechTree.JDCheeseItem>() })
                 Assert.Equal((450f, 1f, 3f, 2f, 1f), (cheese.Calories, cheese.Nutrition.Carbs, cheese.Nutrition.Fat, cheese.Nutrition.Protein, cheese.Nutrition.Vitamins));

@@ -50,7 +50,7 @@ namespace Eco.Mods.TechTree
             // The base time is 1800 minutes, or 30 hours, before speed skill reduction.
             this.CraftMinutes = CreateCraftTimeValue(typeof(JDAmanitaMushroomsRecipe), Item.Get<JDAmanitaMushroomsItem>().UILink(), 1800, typeof(PrepProcessingSpeedSkill));
 
-            this.Initialize(Localizer.DoStr("Beans"), typeof(JDAmanitaMushroomsRecipe));
+            this.Initialize(Localizer.DoStr("Amanita Mushrooms"), typeof(JDAmanitaMushroomsRecipe));
             // This recipe is registered at the greenhouse station.
             CraftingComponent.AddRecipe(typeof(JDGlasshouseObject), this);
         }

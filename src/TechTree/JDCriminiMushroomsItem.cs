@@ -39,7 +39,7 @@ namespace Eco.Mods.TechTree
         {
             get
             {
-                return Localizer.DoStr("Beans");
+                return Localizer.DoStr("Crimini Mushrooms");
             }
         }
 
@@ -47,7 +47,7 @@ namespace Eco.Mods.TechTree
         {
             get
             {
-                return Localizer.DoStr("simple Beans.");
+                return Localizer.DoStr("simple Crimini Mushrooms.");
             }
         }
 

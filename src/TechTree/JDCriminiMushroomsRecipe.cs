@@ -50,7 +50,7 @@ namespace Eco.Mods.TechTree
             // The base time of 1800 minutes is 30 hours, which the speed skill reduces.
             this.CraftMinutes = CreateCraftTimeValue(typeof(JDCriminiMushroomsRecipe), Item.Get<JDCriminiMushroomsItem>().UILink(), 1800, typeof(PrepProcessingSpeedSkill));
 
-            this.Initialize(Localizer.DoStr("Beans"), typeof(JDCriminiMushroomsRecipe));
+            this.Initialize(Localizer.DoStr("Crimini Mushrooms"), typeof(JDCriminiMushroomsRecipe));
             // The recipe is craftable only at the greenhouse station type.
             CraftingComponent.AddRecipe(typeof(JDGlasshouseObject), this);
         }

@@ -35,15 +35,14 @@ namespace Eco.Mods.Galbera.CheesTableAndPrepWork
     using Eco.Shared.Localization;
 
     /// <summary>
-    /// The name, description and nutrients are the same as those of the bean item, so players see
-    /// this item as "Beans" too.
+    /// The nutrients are the same as those of the bean item.
     /// </summary>
     [Serialized]
     [Weight(200)]
     public class JDAmanitaMushroomsItem : FoodItem
     {
-        public override LocString DisplayName { get { return Localizer.DoStr("Beans"); } }
-        public override LocString DisplayDescription { get { return Localizer.DoStr("simple Beans."); } }
+        public override LocString DisplayName { get { return Localizer.DoStr("Amanita Mushrooms"); } }
+        public override LocString DisplayDescription { get { return Localizer.DoStr("simple Amanita Mushrooms."); } }
 
         /// <summary>
         /// This is a shared static instance: 2 fat and 3 protein, with no carbs and no vitamins.

@@ -61,7 +61,7 @@ namespace Eco.Mods.Galbera.CheesTableAndPrepWork
             // The base time is 1800 minutes. The JD item is used only as the label for the craft
             // time.
             this.CraftMinutes = CreateCraftTimeValue(typeof(JDAmanitaMushroomsRecipe), Item.Get<JDAmanitaMushroomsItem>().UILink(), 1800, typeof(PrepProcessingSkill), typeof(PrepProcessingFocusedSpeedTalent));
-            this.Initialize(Localizer.DoStr("Beans"), typeof(JDAmanitaMushroomsRecipe)); 
+            this.Initialize(Localizer.DoStr("Amanita Mushrooms"), typeof(JDAmanitaMushroomsRecipe)); 
  
             // This recipe can be crafted only at the glasshouse.
             CraftingComponent.AddRecipe(typeof(JDGlasshouseObject), this);

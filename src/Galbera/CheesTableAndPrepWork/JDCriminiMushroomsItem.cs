@@ -35,15 +35,14 @@ namespace Eco.Mods.Galbera.CheesTableAndPrepWork
     using Eco.Shared.Localization;
 
     /// <summary>
-    /// The display name, description and nutrients are identical to those of the bean item. Players
-    /// see this item as "Beans".
+    /// The nutrients are identical to those of the bean item.
     /// </summary>
     [Serialized]
     [Weight(200)]
     public class JDCriminiMushroomsItem : FoodItem
     {
-        public override LocString DisplayName { get { return Localizer.DoStr("Beans"); } }
-        public override LocString DisplayDescription { get { return Localizer.DoStr("simple Beans."); } }
+        public override LocString DisplayName { get { return Localizer.DoStr("Crimini Mushrooms"); } }
+        public override LocString DisplayDescription { get { return Localizer.DoStr("simple Crimini Mushrooms."); } }
 
         /// <summary>
         /// This is a shared static instance: 2 fat and 3 protein, with no carbs and no vitamins.

@@ -61,7 +61,7 @@ namespace Eco.Mods.Galbera.CheesTableAndPrepWork
             // The base time is 1800 minutes. The JD item is used only as the UI label for this
             // time.
             this.CraftMinutes = CreateCraftTimeValue(typeof(JDCriminiMushroomsRecipe), Item.Get<JDCriminiMushroomsItem>().UILink(), 1800, typeof(PrepProcessingSkill), typeof(PrepProcessingFocusedSpeedTalent));
-            this.Initialize(Localizer.DoStr("Beans"), typeof(JDCriminiMushroomsRecipe)); 
+            this.Initialize(Localizer.DoStr("Crimini Mushrooms"), typeof(JDCriminiMushroomsRecipe)); 
  
             // This recipe can be crafted only at the glasshouse.
             CraftingComponent.AddRecipe(typeof(JDGlasshouseObject), this);
