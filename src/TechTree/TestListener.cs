@@ -43,8 +43,8 @@ namespace Eco.Mods.TechTree
             {
                 // The cast assumes every entry in AnimalSim.All is an AnimalEntity. Any other
                 // ITickable would make Species throw a null reference.
-                IEnumerable<ITickable> hasilessi = EcoSim.AnimalSim.All.Where(x => ((x as AnimalEntity).Species).Name == "Bison");
-                foreach (AnimalEntity bison in hasilessi)
+                IEnumerable<ITickable> bisons = EcoSim.AnimalSim.All.Where(x => ((x as AnimalEntity).Species).Name == "Bison");
+                foreach (AnimalEntity bison in bisons)
                 {
 
                     // Überprüfung auf Nähe zur Kuh

@@ -25,8 +25,7 @@ namespace Eco.Mods.TechTree
         /// </summary>
         public void Initialize(TimedTask timer)
         {
-            TestListener l = new TestListener();
-            EventManager.RegisterListener(l);
+            EventManager.RegisterListener(new TestListener());
         }
     }
 }
